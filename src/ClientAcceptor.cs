@@ -39,9 +39,9 @@ namespace SockMServer {
 
 		/// <summary>クライアントと接続先アプリケーションの間でデータを中継する</summary>
 		void Relay(long id, Socket client) {
-			clientList.Add(id, client);
 			TcpClient dest = null;
 			try {
+				clientList.Add(id, client);
 				// closeDetectionTimeoutミリ秒無通信のとき、キープアライブでクライアントの切断を検出する
 				byte[] keepAlive = new byte[12];
 				BitConverter.GetBytes(1).CopyTo(keepAlive, 0);
@@ -55,7 +55,7 @@ namespace SockMServer {
 				StartThread("Dest" + id, () => Copy(destSocket, client));
 				Copy(client, destSocket);
 			} catch (SocketException) {
-				// 接続先アプリケーションに接続できないときは、クライアントを閉じる
+				// 接続直後に切断されたとき、接続先アプリケーションに接続できないときは、クライアントを閉じる
 			} finally {
 				client.Close();
 				if (dest != null) dest.Close();

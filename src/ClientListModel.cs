@@ -25,10 +25,10 @@ namespace SockMServer
 			lock (idList) {
 				// A duplicate id is ignored, so a client appears only once.
 				if (idList.Contains(id)) return;
-				idList.Add(id);
 				string time = Kf.Lib.DateTimeUtil.ToStringShortYMDHM(DateTime.Now);
 				// Only the remote IP is kept, without the port.
 				string addr = ((IPEndPoint)sock.RemoteEndPoint).Address.ToString();
+				idList.Add(id);
 				objList.Add(new object[] { time, addr });
 
 				updated = true;

@@ -63,6 +63,10 @@ namespace SockMServer.Tests {
 			using (ViewMain view = StartServer(StartEcho(), out fromPort)) {
 				DataGridView grid = Find<DataGridView>(view, "dgvClient");
 				TcpClient client1 = new TcpClient("127.0.0.1", fromPort);
+				// 接続してすぐ切断(RST)するクライアントは一覧に残らず、サーバーも止まらない
+				TcpClient reset = new TcpClient("127.0.0.1", fromPort);
+				reset.LingerState = new LingerOption(true, 0);
+				reset.Close();
 				TcpClient client2 = new TcpClient("127.0.0.1", fromPort);
 				Assert.That(Echo(client1, "hello1"), Is.EqualTo("hello1"));
 				Assert.That(Echo(client2, "hello2"), Is.EqualTo("hello2"));
