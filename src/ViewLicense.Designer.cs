@@ -20,8 +20,8 @@ namespace SockMServer
 			this.btnRegister = new System.Windows.Forms.Button();
 			this.txtRegisterLicense = new System.Windows.Forms.TextBox();
 			this.txtRegisterHardKey = new System.Windows.Forms.TextBox();
-			this.ｌｂｌRegisterNote = new System.Windows.Forms.Label();
-			this.ｌｂｌRegisterLicense = new System.Windows.Forms.Label();
+			this.lblRegisterNote = new System.Windows.Forms.Label();
+			this.lblRegisterLicense = new System.Windows.Forms.Label();
 			this.lblRegisterHardKey = new System.Windows.Forms.Label();
 			this.grpContact = new System.Windows.Forms.GroupBox();
 			this.lblContactMail = new System.Windows.Forms.Label();
@@ -42,8 +42,8 @@ namespace SockMServer
 			this.grpRegister.Controls.Add(this.btnRegister);
 			this.grpRegister.Controls.Add(this.txtRegisterLicense);
 			this.grpRegister.Controls.Add(this.txtRegisterHardKey);
-			this.grpRegister.Controls.Add(this.ｌｂｌRegisterNote);
-			this.grpRegister.Controls.Add(this.ｌｂｌRegisterLicense);
+			this.grpRegister.Controls.Add(this.lblRegisterNote);
+			this.grpRegister.Controls.Add(this.lblRegisterLicense);
 			this.grpRegister.Controls.Add(this.lblRegisterHardKey);
 			this.grpRegister.Location = new System.Drawing.Point(13, 12);
 			this.grpRegister.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
@@ -84,26 +84,26 @@ namespace SockMServer
 			this.txtRegisterHardKey.TabIndex = 1;
 			this.txtRegisterHardKey.TabStop = false;
 			// 
-			// ｌｂｌRegisterNote
+			// lblRegisterNote
 			// 
-			this.ｌｂｌRegisterNote.AutoSize = true;
-			this.ｌｂｌRegisterNote.Location = new System.Drawing.Point(10, 22);
-			this.ｌｂｌRegisterNote.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.ｌｂｌRegisterNote.Name = "ｌｂｌRegisterNote";
-			this.ｌｂｌRegisterNote.Size = new System.Drawing.Size(260, 12);
-			this.ｌｂｌRegisterNote.TabIndex = 0;
-			this.ｌｂｌRegisterNote.Text = "ライセンスキーを入力して、登録ボタンを押してください。";
+			this.lblRegisterNote.AutoSize = true;
+			this.lblRegisterNote.Location = new System.Drawing.Point(10, 22);
+			this.lblRegisterNote.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.lblRegisterNote.Name = "lblRegisterNote";
+			this.lblRegisterNote.Size = new System.Drawing.Size(260, 12);
+			this.lblRegisterNote.TabIndex = 0;
+			this.lblRegisterNote.Text = "ライセンスキーを入力して、登録ボタンを押してください。";
 			// 
-			// ｌｂｌRegisterLicense
+			// lblRegisterLicense
 			// 
-			this.ｌｂｌRegisterLicense.AutoSize = true;
-			this.ｌｂｌRegisterLicense.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-			this.ｌｂｌRegisterLicense.Location = new System.Drawing.Point(11, 85);
-			this.ｌｂｌRegisterLicense.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-			this.ｌｂｌRegisterLicense.Name = "ｌｂｌRegisterLicense";
-			this.ｌｂｌRegisterLicense.Size = new System.Drawing.Size(82, 12);
-			this.ｌｂｌRegisterLicense.TabIndex = 0;
-			this.ｌｂｌRegisterLicense.Text = "■ライセンスキー";
+			this.lblRegisterLicense.AutoSize = true;
+			this.lblRegisterLicense.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+			this.lblRegisterLicense.Location = new System.Drawing.Point(11, 85);
+			this.lblRegisterLicense.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			this.lblRegisterLicense.Name = "lblRegisterLicense";
+			this.lblRegisterLicense.Size = new System.Drawing.Size(82, 12);
+			this.lblRegisterLicense.TabIndex = 0;
+			this.lblRegisterLicense.Text = "■ライセンスキー";
 			// 
 			// lblRegisterHardKey
 			// 
@@ -265,8 +265,8 @@ namespace SockMServer
 		private System.Windows.Forms.Button btnRegister;
 		private System.Windows.Forms.TextBox txtRegisterLicense;
 		private System.Windows.Forms.TextBox txtRegisterHardKey;
-		private System.Windows.Forms.Label ｌｂｌRegisterNote;
-		private System.Windows.Forms.Label ｌｂｌRegisterLicense;
+		private System.Windows.Forms.Label lblRegisterNote;
+		private System.Windows.Forms.Label lblRegisterLicense;
 		private System.Windows.Forms.Label lblRegisterHardKey;
 		private System.Windows.Forms.GroupBox grpContact;
 		private System.Windows.Forms.Label lblContactMail;
